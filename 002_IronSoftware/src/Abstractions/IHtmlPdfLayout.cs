@@ -1,0 +1,5 @@
+using System.Linq.Expressions;
+using IronSoftware.Drawing;
+namespace IronSoftware.Abstractions
+{
+}

@@ -1,0 +1,11 @@
+namespace IronSoftware.Abstractions.Pdf
+{
+    /// <summary>
+    /// Selects whether an id uses NativeId or RemoteId.
+    /// </summary>
+    public enum DocumentReferenceType
+    {
+        Native,
+        Remote
+    }
+}

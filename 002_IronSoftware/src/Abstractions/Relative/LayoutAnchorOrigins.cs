@@ -1,0 +1,12 @@
+namespace IronSoftware.Abstractions.Relative
+{
+    /// <summary>
+    /// Reference frame used for anchoring.
+    /// </summary>
+    public enum LayoutAnchorOrigins
+    {
+        Page,
+        Margin,
+        Paragraph
+    }
+}

@@ -1,0 +1,5 @@
+using IronSoftware.Drawing;
+
+namespace IronSoftware.Abstractions
+{
+}

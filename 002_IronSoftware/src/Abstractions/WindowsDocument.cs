@@ -1,0 +1,6 @@
+using IronSoftware.Drawing;
+using IronSoftware;
+
+namespace IronSoftware.Abstractions
+{
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace IronSoftware.Abstractions.Word
+{
+    /// <summary>
+    /// Shape outline as a mutable list of points.
+    /// </summary>
+    public interface IShape : IWordDocumentObject, IColored, IWordAbsolute
+    {
+        ShapeType Type { get; }
+        List<IPathSegment> Points { get; }
+    }
+
+}

@@ -1,0 +1,13 @@
+namespace IronSoftware.Abstractions.Word
+{
+    /// <summary>
+    /// Values follow declaration order, so reordering members changes their integer values.
+    /// </summary>
+    public enum StyleType
+    {
+        Paragraph,
+        Text,
+        Table,
+        Numbering
+    }
+}

@@ -1,0 +1,6 @@
+using IronSoftware;
+using IronSoftware.Drawing;
+
+namespace IronSoftware.Abstractions
+{
+}

@@ -1,0 +1,6 @@
+using IronSoftware;
+using Newtonsoft.Json;
+
+namespace IronSoftware
+{
+}

@@ -1,0 +1,107 @@
+using System;
+
+namespace IronSoftware
+{
+    /// <summary>
+    /// Identifies a document held either by the local engine (NativeId) or by a remote service
+    /// (RemoteId); Type says which field is meaningful.
+    /// </summary>
+    public class PdfDocumentId : IPdfDocumentId
+    {
+        /// <summary>
+        /// Valid when NativeId is zero or above, or RemoteId holds non-whitespace text, regardless
+        /// of Type.
+        /// </summary>
+        public bool IsValid { get => NativeId >- 1 || !String.IsNullOrWhiteSpace(RemoteId); }
+
+        public int NativeId { get; set; }
+
+        public string RemoteId { get; set; }
+
+        public PdfDocumentType Type { get; private set; }
+
+        public void IncrementReference()
+        {
+            /* DO NOTHING */
+        }
+
+        public PdfDocumentId(int nativeId)
+        {
+            NativeId = nativeId;
+            Type = PdfDocumentType.Native;
+        }
+
+        /// <summary>
+        /// NativeId stays 0 here, so a remote id also counts as valid through NativeId.
+        /// </summary>
+        public PdfDocumentId(string remoteId)
+        {
+            RemoteId = remoteId;
+            Type = PdfDocumentType.Remote;
+        }
+
+        /// <summary>
+        /// Copies the fields of any IPdfDocumentId, keeping its Type.
+        /// </summary>
+        public PdfDocumentId(IPdfDocumentId id)
+        {
+            NativeId = id.NativeId;
+            RemoteId = id.RemoteId;
+            Type = id.Type;
+        }
+
+        public override string ToString()
+        {
+            var ret = "";
+            switch (this.Type)
+            {
+                case PdfDocumentType.Native:
+                    ret = this.NativeId.ToString();
+                    break;
+                case PdfDocumentType.Remote:
+                    ret = this.RemoteId;
+                    break;
+                default:
+                    ret = "unknown";
+                    break;
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// Ids of different Type are never equal; only the field matching Type is compared.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var o = obj as IPdfDocumentId;
+            if (o == null) { return false; }
+
+            if (this.Type != o.Type)
+                return false;
+
+            switch (this.Type)
+            {
+                case PdfDocumentType.Native:
+                    return this.NativeId == o.NativeId;
+                case PdfDocumentType.Remote:
+                    return this.RemoteId == o.RemoteId;
+                default:
+                    throw new NotSupportedException("PdfDocumentId type invalid for equality check");
+            }
+        }
+
+        /// <summary>
+        /// Equal native ids can differ in RemoteId and so hash differently; a null RemoteId
+        /// contributes 1.
+        /// </summary>
+        public override int GetHashCode() {
+            // A NativeId of 0 gives hash 0 for every remote id.
+            return this.NativeId.GetHashCode() * (this.RemoteId?.GetHashCode() ?? 1);
+        }
+
+        public void Dispose()
+        {
+            /* DO NOTHING */
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace IronSoftware.Abstractions;
+
+public interface IDocumentSection : IElementsContainer
+{
+    public IDocumentHeader Header { get; set; }
+
+    /// <summary>
+    /// Footer uses the same header type.
+    /// </summary>
+    public IDocumentHeader Footer { get; set; }
+
+    public IPageSetup PageSettings { get; set; }
+
+    /// <summary>
+    /// Pages belonging to this section.
+    /// </summary>
+    public IList<IDocumentPage> Pages { get; }
+}

@@ -1,0 +1,11 @@
+using IronSoftware.DOM;
+
+namespace IronSoftware.Abstractions;
+
+public interface ILuminance : IBaseColorField
+{
+    /// <summary>
+    /// Luminance as a percentage.
+    /// </summary>
+    public Percentage Value { get; set; }
+}

@@ -1,0 +1,11 @@
+namespace IronSoftware.Enums;
+
+/// <summary>
+/// Axis along which a gradient runs.
+/// </summary>
+public enum GradientDirection
+{
+    Vertical,
+    Horizontal,
+    Diagonal
+}
