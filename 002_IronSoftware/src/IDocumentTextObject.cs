@@ -1,3 +1,4 @@
+using IronSoftware.Abstractions.Pdf;
 using System.Drawing;
 
 namespace IronSoftware

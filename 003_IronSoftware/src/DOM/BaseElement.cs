@@ -7,7 +7,7 @@ using System.Reflection;
 namespace IronSoftware.DOM
 {
     /// <summary>
-    /// Base for every model element; tracks New, Existing, Updated or Deleted status by
+    /// Base for every model element; tracks New, NoChange, Updated or Deleted status by
     /// snapshotting public properties.
     /// </summary>
     public abstract class BaseElement : IBaseElement
@@ -16,7 +16,7 @@ namespace IronSoftware.DOM
         private Dictionary<string, object> _initialValues;
 
         /// <summary>
-        /// Reading Status may change it from Existing to Updated, since the getter compares current
+        /// Reading Status may change it from NoChange to Updated, since the getter compares current
         /// property values to the snapshot.
         /// </summary>
         public ElementStatus Status
@@ -28,9 +28,9 @@ namespace IronSoftware.DOM
             }
             set
             {
-                // Marking New or Existing takes a fresh snapshot, so later edits are measured from
+                // Marking New or NoChange takes a fresh snapshot, so later edits are measured from
                 // this point.
-                if (value == ElementStatus.Existing || value == ElementStatus.New)
+                if (value == ElementStatus.NoChange || value == ElementStatus.New)
                 {
                     CaptureInitialValues();
                 }
@@ -61,7 +61,7 @@ namespace IronSoftware.DOM
 
             foreach (PropertyInfo property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
-                if (property.CanRead)
+                if (property.CanRead && property.GetIndexParameters().Length == 0)
                 {
                     _initialValues[property.Name] = property.GetValue(this);
                 }
@@ -86,7 +86,7 @@ namespace IronSoftware.DOM
             var properties = originalType.GetProperties();
             foreach (var property in properties)
             {
-                if (property.CanRead && property.CanWrite)
+                if (property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
                 {
                     var value = property.GetValue(original);
                     property.SetValue(clone, value);
@@ -97,7 +97,7 @@ namespace IronSoftware.DOM
         }
 
         /// <summary>
-        /// Only an Existing element can become Updated; New, Updated and Deleted are left as they
+        /// Only a NoChange element can become Updated; New, Updated and Deleted are left as they
         /// are.
         /// </summary>
         private void CheckForChanges()
@@ -107,13 +107,13 @@ namespace IronSoftware.DOM
                 _initialValues = new Dictionary<string, object>();
             }
 
-            if (_status == ElementStatus.Existing)
+            if (_status == ElementStatus.NoChange)
             {
                 foreach (var property in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
                 {
                     // Status is skipped to avoid recursion; Index is skipped because it depends on
-                    // position among siblings, not on this element.
-                    if (property.CanRead && property.Name != nameof(Status) && property.Name != "Index")
+                    // position among siblings, not on this element; indexers take arguments.
+                    if (property.CanRead && property.Name != nameof(Status) && property.Name != "Index" && property.GetIndexParameters().Length == 0)
                     {
                         var currentValue = property.GetValue(this);
                         // Properties missing from the snapshot are not compared, so a property

@@ -436,8 +436,14 @@ namespace IronSoftware.DOM
         /// </summary>
         private bool CheckAndSetColorType(string color)
         {
-            // Enum.TryParse also accepts numeric strings, so input such as "3" can match a theme
-            // value here before hex parsing is tried.
+            // Enum.TryParse also accepts numeric strings, so a code of digits alone, such as
+            // "800000", goes to hex parsing before any enum is tried.
+            if (color.All(char.IsDigit))
+            {
+                ColorType = ColorTypeValues.Standard;
+                return false;
+            }
+
             if (Enum.TryParse(color, out ThemeColorValues result1))
             {
                 _colorValue = result1.ToString();

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace IronSoftware.DOM
 {
-    public class Document : ElementsContainer, IDocument
+    public abstract class Document : ElementsContainer, IDocument
     {
         /// <summary>
         /// Collected recursively through nested containers, so the result is a new list each call;
@@ -13,5 +13,14 @@ namespace IronSoftware.DOM
         public IList<IDocumentSection> Sections => Elements<IDocumentSection>();
 
         public IList<IDocumentPage> Pages => Elements<IDocumentPage>();
+
+        /// <summary>
+        /// Saving and exporting belong to the product that knows the file format.
+        /// </summary>
+        public abstract void Save();
+
+        public abstract void Save(string filePath);
+
+        public abstract void ExportAs(DocumentFileType DestinationFileFormat, string filePath);
     }
 }

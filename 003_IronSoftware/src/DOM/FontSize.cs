@@ -8,12 +8,9 @@ namespace IronSoftware.DOM;
 /// </summary>
 public class FontSize : DocumentUnit, IFontSize
 {
-    /// <summary>
-    /// Half-points are whole points doubled, so a half-point remainder is lost on read.
-    /// </summary>
     public int? HalfPoint
     {
-        get => ((int?)_value?.EMUConvertTo<long>(Enums.Units.pt)) * 2;
+        get => (int?)(_value?.EMUConvertTo<long>(Enums.Units.pt) * 2);
         set
         {
             // Converts before halving, so for example 24 half-points gives the EMU of 24 pt

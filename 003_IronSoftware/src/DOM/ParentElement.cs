@@ -82,25 +82,20 @@ namespace IronSoftware.DOM
             }
         }
 
-        /// <summary>
-        /// The index is looked up in this element's parent's list but the insertion is into this
-        /// element's own list.
-        /// </summary>
         public void InsertAfter(IElement sourceElement, params IElement[] elementsToInsert)
         {
-            int index = Parent.Children.IndexOf(sourceElement) + 1;
+            int index = Children.IndexOf(sourceElement) + 1;
             InsertChildToIndex(index, elementsToInsert);
         }
 
         public void InsertBefore(IElement sourceElement, params IElement[] elementsToInsert)
         {
-            int index = Parent.Children.IndexOf(sourceElement);
+            int index = Children.IndexOf(sourceElement);
             InsertChildToIndex(index, elementsToInsert);
         }
 
         /// <summary>
-        /// Each child is inserted at the same index, so several children end up in reverse order. A
-        /// new list forces index 0.
+        /// The children go in at the index in the order given. A new list forces index 0.
         /// </summary>
         public void InsertChildToIndex(int index, params IElement[] children)
         {
@@ -113,7 +108,7 @@ namespace IronSoftware.DOM
             foreach (Element child in children)
             {
                 child.SetParent(this);
-                Children.Insert(index, child);
+                Children.Insert(index++, child);
             }
         }
 
@@ -136,7 +131,7 @@ namespace IronSoftware.DOM
         /// </summary>
         public void RemoveAllChildren()
         {
-            Children.Clear();
+            Children?.Clear();
         }
 
         /// <summary>

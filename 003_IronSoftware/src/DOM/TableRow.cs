@@ -8,7 +8,7 @@ namespace IronSoftware.DOM
     /// <summary>
     /// Represents a table row in a table
     /// </summary>
-    internal class TableRow : TableElements, ITableRow
+    public class TableRow : TableElements, ITableRow
     {
         /// <summary>
         ///  Gets cells of row. details here <see cref="ITableCell"/>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using IronSoftware.Enums;
 
 namespace IronSoftware.Abstractions.Word
 {

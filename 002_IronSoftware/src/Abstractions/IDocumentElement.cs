@@ -1,0 +1,9 @@
+namespace IronSoftware.Abstractions
+{
+    /// <summary>
+    /// An element of a layout container
+    /// </summary>
+    public interface IDocumentElement
+    {
+    }
+}

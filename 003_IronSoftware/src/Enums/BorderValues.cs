@@ -1,0 +1,11 @@
+namespace IronSoftware.Enums;
+
+public enum BorderValues
+{
+    None,
+    Single,
+    Thick,
+    Double,
+    Dotted,
+    Dashed
+}

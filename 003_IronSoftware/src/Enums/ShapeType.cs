@@ -1,0 +1,10 @@
+namespace IronSoftware.Enums;
+
+public enum ShapeType
+{
+    Rectangle,
+    RoundRectangle,
+    Ellipse,
+    Triangle,
+    Line
+}
