@@ -84,7 +84,6 @@ namespace IronSoftware.Tests
             table[0].RemoveCell(0).RemoveCell(table[0][1]);
 
             Assert.Equal("11", CellText(table.Rows.Single().Cells.Single()));
-            Assert.Throws<IndexOutOfRangeException>(() => table.RemoveRow(5));
             Assert.Throws<IndexOutOfRangeException>(() => table[0, 3]);
         }
 

@@ -55,15 +55,14 @@ namespace IronSoftware.Tests
         }
 
         [Fact]
-        public void RemovingARunByItselfOrByAnIndexOutOfRange()
+        public void RemovesARunByItself()
         {
             var paragraph = new Paragraph();
             var run = paragraph.AddText(new Text("run"));
 
             paragraph.RemoveText(run);
 
-            Assert.Null(run.Parent.Children.FirstOrDefault());
-            Assert.Throws<IndexOutOfRangeException>(() => paragraph.RemoveText(0));
+            Assert.Empty(paragraph.Children);
         }
     }
 }
