@@ -33,6 +33,10 @@ namespace IronSoftware.Tests
             Assert.Equal("#102030", channels.ToHtmlCssColorCode());
             Assert.Equal((0x10 + 0x30) / 510.0, channels.GetBrightness(), 6);
             Assert.Equal(0.0136, channels.GetLuminance(), 4);
+            IColor parsed = new Color("80102030");
+            Assert.Equal(unchecked((int)0x80102030), parsed.ToArgb());
+            Assert.Equal("#102030", parsed.ToHtmlCssColorCode());
+            Assert.Equal(channels.GetBrightness(), parsed.GetBrightness());
         }
 
         [Fact]
@@ -76,7 +80,9 @@ namespace IronSoftware.Tests
             Assert.Same(color.R, clone.R);
             Assert.Same(color.Tint, clone.Tint);
             Assert.Equal(ColorTypeValues.Standard, clone.ColorType);
-            Assert.Null(clone.ColorValue);
+            Assert.Equal("102030", clone.ColorValue);
+            Assert.Equal("#102030", ((IColor)clone).ToHtmlCssColorCode());
+            Assert.Equal("Red", ((Color)new Color("Red").Clone()).ColorValue);
         }
     }
 }

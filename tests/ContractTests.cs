@@ -21,7 +21,8 @@ namespace IronSoftware.Tests
             Assert.Equal("7", native.ToString());
             Assert.Equal("remote-7", remote.ToString());
             Assert.Equal(native, new DocumentId(native));
-            Assert.Equal(native.GetHashCode(), new DocumentId(7).GetHashCode());
+            Assert.Equal(native.GetHashCode(), new DocumentId(7) { RemoteId = "copied" }.GetHashCode());
+            Assert.NotEqual(remote.GetHashCode(), new DocumentId("remote-8").GetHashCode());
             Assert.Equal(remote, new DocumentId("remote-7"));
             Assert.NotEqual(remote, new DocumentId("REMOTE-7"));
             Assert.False(native.Equals(new DocumentId("7") { NativeId = 7 }));
@@ -39,6 +40,8 @@ namespace IronSoftware.Tests
             Assert.True(new PdfDocumentId(" ") { NativeId = -1 }.IsValid == false);
             Assert.Equal(native, new PdfDocumentId(native));
             Assert.Equal(remote, new PdfDocumentId(remote));
+            Assert.Equal(native.GetHashCode(), new PdfDocumentId(3) { RemoteId = "copied" }.GetHashCode());
+            Assert.Equal(remote.GetHashCode(), new PdfDocumentId("abc") { NativeId = 9 }.GetHashCode());
             Assert.Equal("abc", remote.ToString());
             Assert.False(native.Equals(new PdfDocumentId("3") { NativeId = 3 }));
             Assert.False(native.Equals("3"));
@@ -55,6 +58,7 @@ namespace IronSoftware.Tests
             Assert.Equal("5", native.ToString());
             Assert.Equal(native, new PdfId(native));
             Assert.Equal(remote.GetHashCode(), new PdfId(remote).GetHashCode());
+            Assert.Equal(native.GetHashCode(), new PdfId(5) { RemoteId = "copied" }.GetHashCode());
             Assert.False(native.Equals(new PdfId("r") { NativeId = 5 }));
             Assert.False(native.Equals(null));
         }

@@ -43,6 +43,9 @@ namespace IronSoftware.Tests
             Assert.Same(section, document.Sections.Single());
             Assert.Same(page, document.Pages.Single());
             Assert.Same(page, section.Pages.Single());
+            IDocumentSection sectionContract = section;
+            sectionContract.Footer = new DocumentFooter();
+            Assert.False(typeof(IDocumentHeader).IsAssignableFrom(typeof(IDocumentSection).GetProperty(nameof(IDocumentSection.Footer)).PropertyType));
             Assert.Same(paragraph, document.Paragraphs.Single());
             Assert.Equal(new[] { "nested", "loose" }, document.Texts.Select(t => t.Content));
             Assert.Single(page.Tables);
@@ -137,7 +140,7 @@ namespace IronSoftware.Tests
         }
 
         [Fact]
-        public void ChangeTrackingComparesListsByTypeAndIgnoresTheIndex()
+        public void ChangeTrackingComparesSettableListsByContentAndIgnoresTheIndex()
         {
             var paragraph = new Paragraph();
             var first = paragraph.AddText("first");
@@ -149,6 +152,11 @@ namespace IronSoftware.Tests
             Assert.Equal(1, first.Index);
             Assert.Equal(ElementStatus.NoChange, first.Status);
             Assert.Equal(ElementStatus.NoChange, paragraph.Status);
+
+            paragraph.Children = paragraph.Children.ToList();
+            Assert.Equal(ElementStatus.NoChange, paragraph.Status);
+            paragraph.Children = new IElement[] { first }.ToList();
+            Assert.Equal(ElementStatus.Updated, paragraph.Status);
         }
 
         [Fact]

@@ -96,6 +96,7 @@ namespace IronSoftware.Tests
                 (new byte[] { 255, 216, 255, 224 }, ImageType.Jpeg),
                 (Encode(new PngEncoder(), 1, 1, 72), ImageType.Png),
                 (new byte[] { 73, 73, 42, 0, 8 }, ImageType.Tiff),
+                (new byte[] { 77, 77, 0, 42, 0 }, ImageType.Tiff),
                 (new byte[] { 215, 205, 198, 154 }, ImageType.Wmf),
                 (new byte[] { 1, 2, 3 }, ImageType.Jpeg),
                 (new byte[0], ImageType.Jpeg),

@@ -66,6 +66,10 @@ namespace IronSoftware.Tests
             Assert.Equal(270, ((Rotation)(-90)).Value);
             Assert.Equal(90, ((Rotation)450).Value);
             Assert.Equal(0, ((Rotation)360).Value);
+
+            var shading = new Shading { HorizontalScaleFactor = 400, HorizontalSkewAngle = -30 };
+            Assert.Equal(400, shading.HorizontalScaleFactor.Value);
+            Assert.Equal(-30, shading.HorizontalSkewAngle);
         }
 
         [Fact]

@@ -52,6 +52,7 @@ namespace IronSoftware.Tests
 
             Assert.Same(text, result);
             Assert.Equal("1 2 1", text.Content);
+            Assert.Equal("$0.99 2 $0.99", text.Replace("1", "$0.99").Content);
         }
 
         [Fact]

@@ -17,8 +17,7 @@ namespace IronSoftware
             // non-whitespace text, whatever ReferenceType says.
             get
             {
-                // A native-only id keeps NativeId at -1 or below to read as invalid, since a
-                // remote-only id leaves it at 0 and 0 passes.
+                // A remote-only id sets NativeId to -1, so it is valid only through RemoteId.
                 return (NativeId > -1 || !(string.IsNullOrWhiteSpace(RemoteId)));
             }
         }
@@ -58,8 +57,9 @@ namespace IronSoftware
         /// <param name="remoteId"></param>
         public DocumentId(string remoteId)
         {
-            // NativeId stays 0 here, so IsValid for a remote reference rests only on RemoteId
+            // NativeId is set to -1 here, so IsValid for a remote reference rests only on RemoteId
             // having non-whitespace text.
+            NativeId = -1;
             RemoteId = remoteId;
             ReferenceType = DocumentReferenceType.Remote;
         }
@@ -111,9 +111,9 @@ namespace IronSoftware
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // A null RemoteId is taken as 1, so a native id 7 hashes to 7 times 1; a remote id
-            // with NativeId 0 always hashes to 0.
-            return NativeId.GetHashCode() * (RemoteId?.GetHashCode() ?? 1);
+            // Only the field that Equals compares for the ReferenceType is hashed; a null
+            // RemoteId gives 0.
+            return ReferenceType == DocumentReferenceType.Native ? NativeId.GetHashCode() : (RemoteId?.GetHashCode() ?? 0);
         }
 
         #endregion

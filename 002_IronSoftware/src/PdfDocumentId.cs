@@ -32,10 +32,11 @@ namespace IronSoftware
         }
 
         /// <summary>
-        /// NativeId stays 0 here, so a remote id also counts as valid through NativeId.
+        /// NativeId is set to -1 here, so a remote id is valid only through RemoteId.
         /// </summary>
         public PdfDocumentId(string remoteId)
         {
+            NativeId = -1;
             RemoteId = remoteId;
             Type = PdfDocumentType.Remote;
         }
@@ -91,12 +92,10 @@ namespace IronSoftware
         }
 
         /// <summary>
-        /// Equal native ids can differ in RemoteId and so hash differently; a null RemoteId
-        /// contributes 1.
+        /// Hashes only the field that Equals compares for the id's Type; a null RemoteId gives 0.
         /// </summary>
         public override int GetHashCode() {
-            // A NativeId of 0 gives hash 0 for every remote id.
-            return this.NativeId.GetHashCode() * (this.RemoteId?.GetHashCode() ?? 1);
+            return this.Type == PdfDocumentType.Native ? this.NativeId.GetHashCode() : (this.RemoteId?.GetHashCode() ?? 0);
         }
 
         public void Dispose()

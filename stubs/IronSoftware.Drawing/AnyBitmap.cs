@@ -60,11 +60,6 @@ namespace IronSoftware.Drawing
         /// </summary>
         public MemoryStream ToStream() => new MemoryStream(_bytes, false);
 
-        /// <summary>
-        /// The image's encoded bytes as Base64.
-        /// </summary>
-        public override string ToString() => Convert.ToBase64String(_bytes);
-
         public void Dispose()
         {
         }

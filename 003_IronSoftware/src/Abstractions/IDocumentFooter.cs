@@ -1,8 +1,8 @@
 namespace IronSoftware.Abstractions;
 
 /// <summary>
-/// Footer part of a section; the section types its footer as IDocumentHeader.
+/// Footer part of a section.
 /// </summary>
-public interface IDocumentFooter : IDocumentHeader
+public interface IDocumentFooter : IDocumentHeaderFooterPart
 {
 }

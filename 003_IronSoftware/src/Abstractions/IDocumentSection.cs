@@ -6,10 +6,7 @@ public interface IDocumentSection : IElementsContainer
 {
     public IDocumentHeader Header { get; set; }
 
-    /// <summary>
-    /// Footer uses the same header type.
-    /// </summary>
-    public IDocumentHeader Footer { get; set; }
+    public IDocumentFooter Footer { get; set; }
 
     public IPageSetup PageSettings { get; set; }
 

@@ -1,8 +1,8 @@
 namespace IronSoftware.Abstractions;
 
 /// <summary>
-/// Shading shared by table parts and text styles; the angle and scale members all use the Rotation
-/// type.
+/// Shading shared by table parts and text styles; the direction is a Rotation, the skews are
+/// degrees from -90 to 90 and the scale factors are percentages.
 /// </summary>
 public interface IShading : IBaseGraphicElement, IBaseElement
 {
@@ -17,8 +17,8 @@ public interface IShading : IBaseGraphicElement, IBaseElement
     IronSoftware.DOM.DocumentUnit BlurRadius { get; set; }
     IronSoftware.DOM.Rotation DirectionAngle { get; set; }
     IronSoftware.DOM.DocumentUnit DistanceFromObject { get; set; }
-    IronSoftware.DOM.Rotation HorizontalSkewAngle { get; set; }
-    IronSoftware.DOM.Rotation VerticalSkewAngle { get; set; }
-    IronSoftware.DOM.Rotation HorizontalScaleFactor { get; set; }
-    IronSoftware.DOM.Rotation VerticalScaleFactor { get; set; }
+    double HorizontalSkewAngle { get; set; }
+    double VerticalSkewAngle { get; set; }
+    IronSoftware.DOM.Percentage HorizontalScaleFactor { get; set; }
+    IronSoftware.DOM.Percentage VerticalScaleFactor { get; set; }
 }

@@ -1,7 +1,9 @@
 using IronSoftware.Abstractions;
 using IronSoftware.Enums;
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace IronSoftware.DOM
@@ -125,7 +127,7 @@ namespace IronSoftware.DOM
                                 _status = ElementStatus.Updated;
                                 break;
                             }
-                            else if (initialValue != null && currentValue != null && CompareProperties(currentValue, initialValue) == false)
+                            else if (initialValue != null && currentValue != null && CompareProperties(currentValue, initialValue, property.CanWrite) == false)
                             {
                                 _status = ElementStatus.Updated;
                                 break;
@@ -136,13 +138,15 @@ namespace IronSoftware.DOM
             }
         }
 
-        private bool CompareProperties<T>(T current, T orginal)
+        private bool CompareProperties<T>(T current, T orginal, bool settable)
         {
-            // Generic lists are compared by ToString, which gives the type name, so any two lists
-            // of the same type count as equal.
+            // A list that a property computes on each read is compared by ToString, which gives
+            // the type name, so a change among the children leaves this element unchanged. A
+            // settable list is compared by its contents, so another list with other contents
+            // counts as a change.
             if (current.GetType().Name == "List`1")
             {
-                return current.ToString().Equals(orginal.ToString());
+                return settable ? ((IEnumerable)current).Cast<object>().SequenceEqual(((IEnumerable)orginal).Cast<object>()) : current.ToString().Equals(orginal.ToString());
             }
 
             return Equals(current, orginal);

@@ -354,28 +354,36 @@ namespace IronSoftware.DOM
         }
 
         /// <summary>
-        /// The explicit IColor members pass straight through to the base drawing color.
+        /// The explicit IColor members read the channels A, R, G and B, since a color made from a
+        /// hex code passes zeros to the base drawing color; a named color has no channels and
+        /// keeps the base.
         /// </summary>
         double IColor.GetBrightness()
         {
-            return base.GetBrightness();
+            return ChannelColor().GetBrightness();
         }
 
         double IColor.GetLuminance()
         {
-            return base.GetLuminance();
+            return ChannelColor().GetLuminance();
         }
         int IColor.ToArgb()
         {
-            return base.ToArgb();
+            return ChannelColor().ToArgb();
         }
         string IColor.ToHtmlCssColorCode()
         {
-            return base.ToHtmlCssColorCode();
+            return ChannelColor().ToHtmlCssColorCode();
         }
+
+        private Drawing.Color ChannelColor()
+        {
+            return A == null ? this : new Drawing.Color(A.Value, R.Value, G.Value, B.Value);
+        }
+
         /// <summary>
-        /// Shallow copy through reflection: only public properties with both a getter and a setter
-        /// are copied, so ColorValue and the private _colorValue are not carried over.
+        /// Shallow copy through reflection: public properties with both a getter and a setter
+        /// are copied, and the private _colorValue behind ColorValue with them.
         /// </summary>
         public IBaseElement Clone()
         {
@@ -398,6 +406,7 @@ namespace IronSoftware.DOM
                     property.SetValue(newObj, value);
                 }
             }
+            newObj._colorValue = _colorValue;
 
             return newObj;
         }
@@ -504,7 +513,8 @@ namespace IronSoftware.DOM
         ElementStatus IBaseElement.Status { get; set; }
 
         /// <summary>
-        /// Null for a color built from channel values, since only the string constructor sets it.
+        /// Null for a color built from channel values, since only the string constructor and
+        /// Clone set it.
         /// </summary>
         public string ColorValue => _colorValue;
     }

@@ -9,11 +9,7 @@ namespace IronSoftware.DOM
     {
         public IDocumentHeader Header { get; set; }
 
-        /// <summary>
-        /// Typed as IDocumentHeader, so it accepts a DocumentHeader as well as anything
-        /// implementing that interface.
-        /// </summary>
-        public IDocumentHeader Footer { get; set; }
+        public IDocumentFooter Footer { get; set; }
 
         public IPageSetup PageSettings { get; set; }
 

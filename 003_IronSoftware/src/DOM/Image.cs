@@ -39,7 +39,8 @@ namespace IronSoftware.DOM
             // inner exception.
             try
             {
-                LoadFromImage(new AnyBitmap(imageStream));
+                using var imageBitmap = new AnyBitmap(imageStream);
+                LoadFromImage(imageBitmap);
             }
             catch (Exception ex)
             {
@@ -101,8 +102,7 @@ namespace IronSoftware.DOM
 
             try
             {
-                // This bitmap is not disposed here.
-                var imageBitmap = AnyBitmap.FromFile(imagePath);
+                using var imageBitmap = AnyBitmap.FromFile(imagePath);
                 LoadFromImage(imageBitmap);
             }
             catch (Exception ex)
@@ -120,7 +120,7 @@ namespace IronSoftware.DOM
             try
             {
                 // Reads from the stream's current position.
-                var imageBitmap = AnyBitmap.FromStream(stream);
+                using var imageBitmap = AnyBitmap.FromStream(stream);
                 LoadFromImage(imageBitmap);
             }
             catch (Exception ex)
@@ -153,8 +153,8 @@ namespace IronSoftware.DOM
                 Type = (anyBitmap.ToStream()).GetImageType();
 
                 this.ImageContent = new ImageContent();
-                // Stores the bitmap's string form, not its pixel data.
-                this.ImageContent.Content = anyBitmap.ToString();
+                // Stores the bitmap's encoded bytes as Base64.
+                this.ImageContent.Content = anyBitmap.ToStream().ToBase64();
             }
             catch (Exception ex)
             {

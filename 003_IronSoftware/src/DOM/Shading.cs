@@ -54,7 +54,7 @@ namespace IronSoftware.DOM
         /// <description>
         /// When skewing shadow, condition -90 lt skew angle lt 90 shall be maintained.
         /// </description>
-        public Rotation HorizontalSkewAngle { get; set; }
+        public double HorizontalSkewAngle { get; set; }
 
         /// <summary>
         /// Specifies the vertical skew that should be applied to this shadow.
@@ -62,7 +62,7 @@ namespace IronSoftware.DOM
         /// <description>
         /// When skewing shadow, condition -90 lt skew angle lt 90 shall be maintained.
         /// </description>
-        public Rotation VerticalSkewAngle { get; set; }
+        public double VerticalSkewAngle { get; set; }
 
         /// <summary>
         /// Specifies the horizontal scale factor that shall be applied to the parent shadow.
@@ -70,7 +70,7 @@ namespace IronSoftware.DOM
         /// <description>
         /// Represents a scaling factor by which to horizontally scale the parent shadow. Values greater than 100% shall stretch shadow, while values less than 100% shall shrink it.
         /// </description>
-        public Rotation HorizontalScaleFactor { get; set; }
+        public Percentage HorizontalScaleFactor { get; set; }
 
         /// <summary>
         /// Specifies the vertical scale factor that shall be applied to the parent shadow.
@@ -78,6 +78,6 @@ namespace IronSoftware.DOM
         /// <description>
         /// Represents a scaling factor by which to vertically scale the parent shadow. Values greater than 100% shall stretch shadow, while values less than 100% shall shrink it.
         /// </description>
-        public Rotation VerticalScaleFactor { get; set; }
+        public Percentage VerticalScaleFactor { get; set; }
     }
 }

@@ -64,9 +64,9 @@ public class Text : BaseTextElement<IText>, IText
 
         var pattern = wholeWordOnly ? $@"\b{Regex.Escape(searchText)}\b" : Regex.Escape(searchText);
 
-        // Replaces every match in one pass; a "$" in replaceText is read as a substitution token,
-        // not as a literal.
-        Content = Regex.Replace(Content, pattern, replaceText, options);
+        // Replaces every match in one pass; a "$" in replaceText is doubled so it stays a literal,
+        // not a substitution token.
+        Content = Regex.Replace(Content, pattern, replaceText?.Replace("$", "$$"), options);
         return this;
     }
 }

@@ -46,7 +46,7 @@ namespace IronSoftware.Extensions
             // The PNG check needs the first 16 bytes, covering both the signature and the start of
             // the first chunk header.
             if (buffer.Take(16).SequenceEqual(PNG)) return ImageType.Png;
-            if (buffer.Take(4).SequenceEqual(TIFF)) return ImageType.Tiff;
+            if (buffer.Take(4).SequenceEqual(TIFF) || buffer.Take(4).SequenceEqual(TIFF_BIG_ENDIAN)) return ImageType.Tiff;
             if (buffer.Take(2).SequenceEqual(WMF)) return ImageType.Wmf;
             
             // Empty or unrecognised content is reported as Jpeg rather than failing.
@@ -64,7 +64,7 @@ namespace IronSoftware.Extensions
             if (buffer.Take(4).SequenceEqual(ICO)) return ImageType.Icon;
             if (buffer.Take(3).SequenceEqual(JPG)) return ImageType.Jpeg;
             if (buffer.Take(16).SequenceEqual(PNG)) return ImageType.Png;
-            if (buffer.Take(4).SequenceEqual(TIFF)) return ImageType.Tiff;
+            if (buffer.Take(4).SequenceEqual(TIFF) || buffer.Take(4).SequenceEqual(TIFF_BIG_ENDIAN)) return ImageType.Tiff;
             if (buffer.Take(2).SequenceEqual(WMF)) return ImageType.Wmf;
 
             return ImageType.Jpeg;
@@ -84,7 +84,7 @@ namespace IronSoftware.Extensions
             if (buffer.Take(4).SequenceEqual(ICO)) return ImageType.Icon;
             if (buffer.Take(3).SequenceEqual(JPG)) return ImageType.Jpeg;
             if (buffer.Take(16).SequenceEqual(PNG)) return ImageType.Png;
-            if (buffer.Take(4).SequenceEqual(TIFF)) return ImageType.Tiff;
+            if (buffer.Take(4).SequenceEqual(TIFF) || buffer.Take(4).SequenceEqual(TIFF_BIG_ENDIAN)) return ImageType.Tiff;
             if (buffer.Take(2).SequenceEqual(WMF)) return ImageType.Wmf;
 
             return ImageType.Jpeg;
@@ -107,6 +107,7 @@ namespace IronSoftware.Extensions
         private static readonly byte[] RAR = new byte[] { 82, 97, 114, 33, 26, 7, 0 };
         private static readonly byte[] SWF = new byte[] { 70, 87, 83 };
         private static readonly byte[] TIFF = new byte[] { 73, 73, 42, 0 };
+        private static readonly byte[] TIFF_BIG_ENDIAN = new byte[] { 77, 77, 0, 42 };
         private static readonly byte[] TORRENT = new byte[] { 100, 56, 58, 97, 110, 110, 111, 117, 110, 99, 101 };
         private static readonly byte[] TTF = new byte[] { 0, 1, 0, 0, 0 };
         private static readonly byte[] WAV_AVI = new byte[] { 82, 73, 70, 70 };

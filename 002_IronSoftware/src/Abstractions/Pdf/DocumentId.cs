@@ -35,10 +35,11 @@ namespace IronSoftware.Abstractions.Pdf
         }
 
         /// <summary>
-        /// Leaves NativeId at 0, so IsValid returns true even when remoteId is blank.
+        /// Sets NativeId to -1, so IsValid rests on remoteId alone.
         /// </summary>
         public DocumentId(string remoteId)
         {
+            this.NativeId = -1;
             this.RemoteId = remoteId;
             this.ReferenceType = DocumentReferenceType.Remote;
         }
@@ -92,11 +93,11 @@ namespace IronSoftware.Abstractions.Pdf
         }
 
         /// <summary>
-        /// Combines both fields with XOR, and a null RemoteId contributes 0.
+        /// Hashes only the field that Equals compares, and a null RemoteId gives 0.
         /// </summary>
         public override int GetHashCode()
         {
-            return this.NativeId.GetHashCode() ^ (this.RemoteId?.GetHashCode() ?? 0);
+            return this.ReferenceType == DocumentReferenceType.Native ? this.NativeId.GetHashCode() : (this.RemoteId?.GetHashCode() ?? 0);
         }
 
         /// <summary>
