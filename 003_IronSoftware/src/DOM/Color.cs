@@ -302,31 +302,31 @@ namespace IronSoftware.DOM
                 {
                     // Alpha comes first in the 8-digit form, e.g. "80FF0000" gives A=128, R=255,
                     // G=0, B=0.
-                    A = (ColorField)ConvertToHexNumberByte(colorValue, 0, 2);
-                    R = (ColorField)ConvertToHexNumberByte(colorValue, 2, 2);
-                    G = (ColorField)ConvertToHexNumberByte(colorValue, 4, 2);
-                    B = (ColorField)ConvertToHexNumberByte(colorValue, 6, 2);
+                    A = ConvertToHexNumberByte(colorValue, 0, 2);
+                    R = ConvertToHexNumberByte(colorValue, 2, 2);
+                    G = ConvertToHexNumberByte(colorValue, 4, 2);
+                    B = ConvertToHexNumberByte(colorValue, 6, 2);
                 }
                 else if (colorValue.Length == 6)
                 {
                     // The 6 and 3 digit forms carry no alpha, so the color is fully opaque.
-                    A = (ColorField)(byte)255;
-                    R = (ColorField)ConvertToHexNumberByte(colorValue, 0, 2);
-                    G = (ColorField)ConvertToHexNumberByte(colorValue, 2, 2);
-                    B = (ColorField)ConvertToHexNumberByte(colorValue, 4, 2);
+                    A = (byte)255;
+                    R = ConvertToHexNumberByte(colorValue, 0, 2);
+                    G = ConvertToHexNumberByte(colorValue, 2, 2);
+                    B = ConvertToHexNumberByte(colorValue, 4, 2);
                 }
                 else if (colorValue.Length == 3)
                 {
-                    A = (ColorField)(byte)255;
+                    A = (byte)255;
                     // Each short digit is doubled, so "F80" gives R=255, G=136, B=0.
-                    R = (ColorField)ConvertToHexNumberByte(colorValue, 0, 1);
-                    G = (ColorField)ConvertToHexNumberByte(colorValue, 1, 1);
-                    B = (ColorField)ConvertToHexNumberByte(colorValue, 2, 1);
+                    R = ConvertToHexNumberByte(colorValue, 0, 1);
+                    G = ConvertToHexNumberByte(colorValue, 1, 1);
+                    B = ConvertToHexNumberByte(colorValue, 2, 1);
                 }
 
                 // Set after parsing, so a hex string that fails to parse throws before any value
                 // is stored.
-                _colorValue = colorValue.ToString();
+                _colorValue = colorValue;
             }
         }
 
@@ -336,10 +336,10 @@ namespace IronSoftware.DOM
         /// </summary>
         public Color(int alpha, int red, int green, int blue) : base(alpha, red, green, blue)
         {
-            A = (ColorField)(byte)alpha;
-            R = (ColorField)(byte)red;
-            G = (ColorField)(byte)green;
-            B = (ColorField)(byte)blue;
+            A = (byte)alpha;
+            R = (byte)red;
+            G = (byte)green;
+            B = (byte)blue;
         }
 
         /// <summary>
@@ -347,10 +347,10 @@ namespace IronSoftware.DOM
         /// </summary>
         public Color(int red, int green, int blue) : base(red, green, blue)
         {
-            A = (ColorField)(byte)255;
-            R = (ColorField)(byte)red;
-            G = (ColorField)(byte)green;
-            B = (ColorField)(byte)blue;
+            A = (byte)255;
+            R = (byte)red;
+            G = (byte)green;
+            B = (byte)blue;
         }
 
         /// <summary>
@@ -425,7 +425,7 @@ namespace IronSoftware.DOM
             if (length == 2)
             {
                 // If the length is 2, parse the substring as a hexadecimal number
-                return (byte)int.Parse(colorcode.Substring(start, length), System.Globalization.NumberStyles.HexNumber);
+                return (byte)int.Parse(colorcode.Substring(start, length), NumberStyles.HexNumber);
             }
             // A single digit d is read as "dd", the CSS shorthand rule.
             if (length == 1)
@@ -453,30 +453,30 @@ namespace IronSoftware.DOM
                 return false;
             }
 
-            if (Enum.TryParse(color, out ThemeColorValues result1))
+            if (Enum.TryParse(color, out ThemeColorValues themeColor))
             {
-                _colorValue = result1.ToString();
+                _colorValue = themeColor.ToString();
                 ColorType = ColorTypeValues.ThemeColor;
                 return true;
             }
 
-            if (Enum.TryParse(color, true, out SchemeColorValues result2))
+            if (Enum.TryParse(color, true, out SchemeColorValues schemeColor))
             {
-                _colorValue = result2.ToString();
+                _colorValue = schemeColor.ToString();
                 ColorType = ColorTypeValues.SchemaColor;
                 return true;
             }
 
-            if (Enum.TryParse(color, true, out PresetColorValues result3))
+            if (Enum.TryParse(color, true, out PresetColorValues presetColor))
             {
-                _colorValue = result3.ToString();
+                _colorValue = presetColor.ToString();
                 ColorType = ColorTypeValues.PresetColor;
                 return true;
             }
 
-            if (Enum.TryParse(color, true, out SystemColorValues result4))
+            if (Enum.TryParse(color, true, out SystemColorValues systemColor))
             {
-                _colorValue = result4.ToString();
+                _colorValue = systemColor.ToString();
                 ColorType = ColorTypeValues.SystemColor;
                 return true;
             }
