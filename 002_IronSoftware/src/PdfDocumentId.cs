@@ -12,7 +12,7 @@ namespace IronSoftware
         /// Valid when NativeId is zero or above, or RemoteId holds non-whitespace text, regardless
         /// of Type.
         /// </summary>
-        public bool IsValid { get => NativeId >- 1 || !String.IsNullOrWhiteSpace(RemoteId); }
+        public bool IsValid { get => NativeId > -1 || !String.IsNullOrWhiteSpace(RemoteId); }
 
         public int NativeId { get; set; }
 

@@ -43,7 +43,7 @@ namespace IronSoftware.DOM
 
         public virtual IBaseElement Clone()
         {
-            return (CloneObject(this));
+            return CloneObject(this);
         }
 
         /// <summary>

@@ -150,7 +150,7 @@ namespace IronSoftware.DOM
                 this.Transform = new Transform() { Dimensions = dimensions };
 
                 // The type is detected from the encoded bytes of the bitmap.
-                Type = (anyBitmap.ToStream()).GetImageType();
+                Type = anyBitmap.ToStream().GetImageType();
 
                 this.ImageContent = new ImageContent();
                 // Stores the bitmap's encoded bytes as Base64.

@@ -39,8 +39,8 @@ public class TextContainer : ParentElement, ITextContainer
         List<int> Indices = new();
         foreach (var t in Texts)
         {
-            var indecies = t.Find(searchText, regexOption, wholeWordOnly, caseSensitive);
-            if (indecies.Count > 0)
+            var offsets = t.Find(searchText, regexOption, wholeWordOnly, caseSensitive);
+            if (offsets.Count > 0)
             {
                 // Each run is added at most once, however many matches it has.
                 Indices.Add(t.Index);
